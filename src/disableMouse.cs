@@ -1,0 +1,12 @@
+using UnityEngine;
+
+[System.Serializable]
+public class @disableMouse : MonoBehaviour
+{
+    public virtual void start()
+    {
+        // Locking also hides the cursor, so mouse movement stays inside the window.
+        Screen.lockCursor = true;
+    }
+
+}

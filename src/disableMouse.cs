@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public class @disableMouse : MonoBehaviour
 {
-    public virtual void start()
+    public virtual void Start()
     {
         // Locking also hides the cursor, so mouse movement stays inside the window.
         Screen.lockCursor = true;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class @disableMouse : MonoBehaviour
+public class disableMouse : MonoBehaviour
 {
     public virtual void Start()
     {

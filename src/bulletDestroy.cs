@@ -6,9 +6,6 @@ public class bulletDestroy : MonoBehaviour
     public float speed;
     public float lifeTime;
     public float dist;
-    public virtual void Main()
-    {
-    }
     private float spawnTime;
     private Transform tr;
     public virtual void OnEnable()
